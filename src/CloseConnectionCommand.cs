@@ -1,0 +1,6 @@
+namespace alvivik
+{
+    public class CloseConnectionCommand : Command
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace alvivik
+{
+    public class CloseConnectionResponse
+    {
+        public bool Success { get; set; }
+    }
+}

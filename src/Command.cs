@@ -1,0 +1,7 @@
+namespace alvivik
+{
+    public class Command
+    {
+        public string CommandName { get; set; }
+    }
+}

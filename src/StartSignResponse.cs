@@ -1,0 +1,7 @@
+namespace alvivik
+{
+    public class StartSignResponse
+    {
+        public bool Success { get; set; }
+    }
+}
